@@ -18,6 +18,7 @@ namespace AutoMate.Communications.Client.AMTS
 		private const string FINAL_SEND_TIMEOUT_INPUTFILENAME = "AMTA_Config_FinalSendTimeout.xml";
 		private const int SSL_OFFSET = 15;  // Add this to the port number to get the secure port number
 		private const int MAXRECEIVEDMESSAGESIZE_MEGABYTES = 100;
+		private const int CHANNEL_STATE_CHECK_INTERVAL = 1000;  // milliseconds
 
 		// Settings
 		private int INITIAL_SEND_TIMEOUT = 30;  // seconds
@@ -49,6 +50,7 @@ namespace AutoMate.Communications.Client.AMTS
 															   System.Net.SecurityProtocolType.Tls12 |
 															   System.Net.SecurityProtocolType.Tls13);
 			m_ProxyConnectionID = string.Empty;
+			m_ServiceProxy = new AMTSHTTPServiceContractClient(GetBasicHttpBinding(), new EndpointAddress("http://localhost/AMTS/"));  // not opened until Open()
 		}
 
 		~AMTSProxy()
@@ -136,6 +138,7 @@ namespace AutoMate.Communications.Client.AMTS
 				if (!success)
 					throw e;  // the original failure to open exception							
 			}			
+			m_ChannelStateTimer = new System.Threading.Timer(CheckChannelState, null, CHANNEL_STATE_CHECK_INTERVAL, CHANNEL_STATE_CHECK_INTERVAL);
 		}
 
 		private void OpenWithoutSecurity()
