@@ -1,13 +1,16 @@
 #!/usr/bin/env bash
-# Lets the stand-in serve HTTPS (--secure) for PORT on PORT+15 under Mono: a self-signed certificate for
-# CN=localhost where Mono's HTTP listener reads it, trusted by this user's Mono clients.
+# Lets the stand-in serve HTTPS (--secure) for PORT on PORT+15 under Mono: one self-signed certificate
+# for CN=localhost, made once and trusted by this user's Mono clients, put where Mono's HTTP listener
+# reads it for that port.
 # Usage: bash stubs/make-cert.sh PORT
 set -e
-port=$(( $1 + 15 ))
 dir="$HOME/.config/.mono/httplistener"
 mkdir -p "$dir"
 cd "$dir"
-rm -f "$port.cer" "$port.pvk"
-makecert -r -n "CN=localhost" -sv "$port.pvk" "$port.cer" > /dev/null
-openssl x509 -inform der -in "$port.cer" -out "$port.pem"
-cert-sync --quiet --user "$port.pem"
+if [ ! -f localhost.cer ]; then
+	makecert -r -n "CN=localhost" -sv localhost.pvk localhost.cer > /dev/null
+	openssl x509 -inform der -in localhost.cer -out localhost.pem
+	cert-sync --quiet --user localhost.pem
+fi
+cp localhost.cer "$(( $1 + 15 )).cer"
+cp localhost.pvk "$(( $1 + 15 )).pvk"
