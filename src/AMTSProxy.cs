@@ -50,7 +50,7 @@ namespace AutoMate.Communications.Client.AMTS
 															   System.Net.SecurityProtocolType.Tls12 |
 															   System.Net.SecurityProtocolType.Tls13);
 			m_ProxyConnectionID = string.Empty;
-			m_ServiceProxy = new AMTSHTTPServiceContractClient(GetBasicHttpBinding(), new EndpointAddress("http://localhost/AMTS/"));  // not opened until Open()
+			m_ServiceProxy = new AMTSHTTPServiceContractClient(GetBasicHttpBinding(), new EndpointAddress("http://localhost/AMTS/"));  // not opened: calls before Open() return null
 		}
 
 		~AMTSProxy()
