@@ -95,17 +95,10 @@ namespace AutoMate.Communications.Client.AMTS
             catch { }
 
 
-			// Try to connect with no security first.  
-			// If that fails try to connect with SSL.
-			try
+			// Try to connect with SSL first.  
+			// If that fails try to connect with no security.
 			{
-				OpenWithoutSecurity();
-                System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity() successful");
-			}
-			catch (System.Exception e)
-			{
-                System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity() failed");
-				// Failed, try with security //
+				string host = m_Host;
 				bool success = false;
 				System.Collections.Generic.List<string> hostNames = new System.Collections.Generic.List<string>();
 				if (m_Host == "127.0.0.1" || m_Host.ToLower() == "localhost")
@@ -136,7 +129,11 @@ namespace AutoMate.Communications.Client.AMTS
 				}
 
 				if (!success)
-					throw e;  // the original failure to open exception							
+				{
+					m_Host = host;
+					OpenWithoutSecurity();  // throws the failure to open without security
+					System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity() successful");
+				}
 			}			
 			m_ChannelStateTimer = new System.Threading.Timer(CheckChannelState, null, CHANNEL_STATE_CHECK_INTERVAL, CHANNEL_STATE_CHECK_INTERVAL);
 		}
@@ -174,11 +171,13 @@ namespace AutoMate.Communications.Client.AMTS
 			catch (EndpointNotFoundException e)
 			{
 				System.Diagnostics.Debug.WriteLine(String.Format("OpenWithoutSecurity: Initial open failed"));
+				m_ServiceProxy.Abort();
 				throw e;
 			}
 			catch (System.Exception e)
 			{
 				System.Diagnostics.Debug.WriteLine(String.Format("OpenWithoutSecurity: Initial open failed"));
+				m_ServiceProxy.Abort();
 				throw e;
 			}
 			m_ServiceProxy.Close();
@@ -218,10 +217,12 @@ namespace AutoMate.Communications.Client.AMTS
 			}
 			catch (EndpointNotFoundException e)
 			{
+				m_ServiceProxy.Abort();
 				throw e;
 			}
 			catch (Exception e)
 			{
+				m_ServiceProxy.Abort();
 				throw e;
 			}
 			m_ServiceProxy.Close();			

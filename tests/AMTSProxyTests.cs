@@ -97,8 +97,10 @@ namespace AMTS.Tests
 		}
 
 		[Fact]
-		public void Connect_FallsBackToHttpsOnPortPlus15()
+		public void Connect_PrefersHttpsOnPortPlus15ToPlainHttp()
 		{
+			TaskServiceStandIn plainStandIn = new TaskServiceStandIn(PASSWORD);
+			plainStandIn.Start(SECURE_TEST_PORT, false);
 			TaskServiceStandIn secureStandIn = new TaskServiceStandIn(PASSWORD);
 			secureStandIn.Start(SECURE_TEST_PORT, true);
 			try
@@ -107,11 +109,13 @@ namespace AMTS.Tests
 				proxy.Open();
 				Assert.Equal(ProxyState.Opened, proxy.ProxyState);
 				Assert.NotNull(proxy.GetTask(new TaskRequestMessage()));
+				Assert.Empty(plainStandIn.Served);
 				proxy.Close();
 			}
 			finally
 			{
 				secureStandIn.Stop();
+				plainStandIn.Stop();
 			}
 		}
 
