@@ -729,9 +729,9 @@ namespace AutoMate.Communications.Client.AMTS
 					byte[] data = Convert.FromBase64String(response.HolidayFile.Remove(0, compressedIdentifier.Length));
 					System.IO.MemoryStream ms = new MemoryStream(data);
 					System.IO.MemoryStream newMs = new MemoryStream();
-					System.IO.Compression.DeflateStream gzip = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Decompress, true);
-					gzip.CopyTo(newMs);
-					gzip.Close();
+					System.IO.Compression.DeflateStream deflate = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Decompress, true);
+					deflate.CopyTo(newMs);
+					deflate.Close();
 					byte[] newData = newMs.ToArray();
 					response.HolidayFile = System.Text.Encoding.Unicode.GetString(newData);
 				}
@@ -751,11 +751,11 @@ namespace AutoMate.Communications.Client.AMTS
 					byte[] data = System.Text.Encoding.Unicode.GetBytes(Request.HolidayFile);
 					System.IO.MemoryStream ms = new MemoryStream(data);
 					System.IO.MemoryStream compressedData = new MemoryStream();
-					System.IO.Compression.DeflateStream gzip = new System.IO.Compression.DeflateStream(compressedData, System.IO.Compression.CompressionMode.Compress, true);
-					ms.CopyTo(gzip);
-					gzip.Close();
-					byte[] compresseedData = compressedData.ToArray();
-					Request.HolidayFile = compressedIdentifier+Convert.ToBase64String(compresseedData);
+					System.IO.Compression.DeflateStream deflate = new System.IO.Compression.DeflateStream(compressedData, System.IO.Compression.CompressionMode.Compress, true);
+					ms.CopyTo(deflate);
+					deflate.Close();
+					byte[] compressedBytes = compressedData.ToArray();
+					Request.HolidayFile = compressedIdentifier+Convert.ToBase64String(compressedBytes);
 				}
 				response = m_ServiceProxy.SetHolidayFile(Request);
 			}
@@ -1096,11 +1096,11 @@ namespace AutoMate.Communications.Client.AMTS
 					byte[] data = System.Text.Encoding.Unicode.GetBytes(Request.HolidayFile);
 					System.IO.MemoryStream ms = new MemoryStream(data);
 					System.IO.MemoryStream compressedData = new MemoryStream();
-					System.IO.Compression.DeflateStream gzip = new System.IO.Compression.DeflateStream(compressedData, System.IO.Compression.CompressionMode.Compress, true);
-					ms.CopyTo(gzip);
-					gzip.Close();
-					byte[] compresseedData = compressedData.ToArray();
-					Request.HolidayFile =  compressedIdentifier + Convert.ToBase64String(compresseedData);
+					System.IO.Compression.DeflateStream deflate = new System.IO.Compression.DeflateStream(compressedData, System.IO.Compression.CompressionMode.Compress, true);
+					ms.CopyTo(deflate);
+					deflate.Close();
+					byte[] compressedBytes = compressedData.ToArray();
+					Request.HolidayFile =  compressedIdentifier + Convert.ToBase64String(compressedBytes);
 				}
 				m_ServiceProxy.BeginSetHolidayFile(Request, new AsyncCallback(SetHolidayFileResponseAsync), null);
 			}
@@ -2388,9 +2388,9 @@ namespace AutoMate.Communications.Client.AMTS
 						byte[] data = Convert.FromBase64String(response.HolidayFile.Remove(0, compressedIdentifier.Length));
 						System.IO.MemoryStream ms = new MemoryStream(data);
 						System.IO.MemoryStream newMs = new MemoryStream();
-						System.IO.Compression.DeflateStream gzip = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Decompress, true);
-						gzip.CopyTo(newMs);
-						gzip.Close();
+						System.IO.Compression.DeflateStream deflate = new System.IO.Compression.DeflateStream(ms, System.IO.Compression.CompressionMode.Decompress, true);
+						deflate.CopyTo(newMs);
+						deflate.Close();
 						byte[] newData = newMs.ToArray();
 						response.HolidayFile = System.Text.Encoding.Unicode.GetString(newData);
 					}
