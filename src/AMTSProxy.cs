@@ -154,7 +154,6 @@ namespace AutoMate.Communications.Client.AMTS
 			binding.Security.Mode = BasicHttpSecurityMode.None;
 			binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 			
-			InstanceContext context = new InstanceContext(this);
 			// Setup client proxy for sending/getting requests
 			m_ServiceProxy = null;
 			m_ServiceProxy = new AMTSHTTPServiceContractClient(binding, address);
@@ -166,17 +165,17 @@ namespace AutoMate.Communications.Client.AMTS
 			{
 				m_ServiceProxy.Open();
                 m_ServiceProxy.GetTask(new AutoMate.Messages.WCF.AMTS.TaskRequestMessage());
-				System.Diagnostics.Debug.WriteLine(String.Format("OpenWithoutSecurity: Initial open successful"));
+				System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity: Initial open successful");
 			}
 			catch (EndpointNotFoundException e)
 			{
-				System.Diagnostics.Debug.WriteLine(String.Format("OpenWithoutSecurity: Initial open failed"));
+				System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity: Initial open failed");
 				m_ServiceProxy.Abort();
 				throw e;
 			}
 			catch (System.Exception e)
 			{
-				System.Diagnostics.Debug.WriteLine(String.Format("OpenWithoutSecurity: Initial open failed"));
+				System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity: Initial open failed");
 				m_ServiceProxy.Abort();
 				throw e;
 			}
@@ -188,7 +187,7 @@ namespace AutoMate.Communications.Client.AMTS
 			m_ServiceProxy = new AMTSHTTPServiceContractClient(binding, address);
 			SetProxyBehavior(m_ServiceProxy);
 			m_ServiceProxy.Open();
-			System.Diagnostics.Debug.WriteLine(String.Format("OpenWithourSecurity: Final open successful"));
+			System.Diagnostics.Debug.WriteLine("OpenWithoutSecurity: Final open successful");
 		}
 
 		private void OpenWithSecurity()
@@ -202,7 +201,6 @@ namespace AutoMate.Communications.Client.AMTS
 			binding.Security.Mode = BasicHttpSecurityMode.Transport;
 			binding.Security.Transport.ClientCredentialType = HttpClientCredentialType.None;
 
-			InstanceContext context = new InstanceContext(this);
 			// Setup client proxy for sending/getting requests
 			m_ServiceProxy = null;
 			m_ServiceProxy = new AMTSHTTPServiceContractClient(binding, address);
@@ -242,7 +240,7 @@ namespace AutoMate.Communications.Client.AMTS
 			foreach (System.ServiceModel.Description.OperationDescription operationDescription in Proxy.Endpoint.Contract.Operations)
 			{
 				System.ServiceModel.Description.DataContractSerializerOperationBehavior dataContractBehavior =
-				operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>() as System.ServiceModel.Description.DataContractSerializerOperationBehavior;
+				operationDescription.Behaviors.Find<System.ServiceModel.Description.DataContractSerializerOperationBehavior>();
 				if (dataContractBehavior != null)
 				{
 					dataContractBehavior.MaxItemsInObjectGraph = Int32.MaxValue;
