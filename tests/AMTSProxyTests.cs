@@ -19,7 +19,7 @@ namespace AMTS.Tests
 		private const string PASSWORD = "secret";
 		private const string CONNECTION_ID = "test connection";
 		private const int SECURE_TEST_PORT = 18800;  // .ci/run makes the certificate for it: bash stubs/make-cert.sh 18800
-		private static readonly string[] JOB_OPERATIONS = { "Authenticate", "GetHolidayFile", "SetHolidayFile", "SetTaskServicePreferences", "GetTaskServicePreferences", "License", "ApplyLicenseKey", "GetLicenseKeyInfo", "GetTrialLicenseKey" };
+		private static readonly string[] OPERATIONS_WITH_OWN_TEST = { "Authenticate", "GetHolidayFile", "SetHolidayFile", "SetTaskServicePreferences", "GetTaskServicePreferences", "License", "ApplyLicenseKey", "GetLicenseKeyInfo", "GetTrialLicenseKey" };
 
 		private TaskServiceStandIn m_StandIn = new TaskServiceStandIn(PASSWORD);
 		private Mock<IAMTSClient> m_Client = new Mock<IAMTSClient>();
@@ -186,7 +186,7 @@ namespace AMTS.Tests
 			Assert.Empty(m_StandIn.Served);
 
 			m_Proxy.Open();
-			MethodInfo[] operations = typeof(AMTSProxy).GetMethods().Where(m => m.ReturnType.Name.EndsWith("ResponseMessage") && !JOB_OPERATIONS.Contains(m.Name)).ToArray();
+			MethodInfo[] operations = typeof(AMTSProxy).GetMethods().Where(m => m.ReturnType.Name.EndsWith("ResponseMessage") && !OPERATIONS_WITH_OWN_TEST.Contains(m.Name)).ToArray();
 			Assert.Equal(42, operations.Length);
 			foreach (MethodInfo operation in operations)
 			{
@@ -200,7 +200,7 @@ namespace AMTS.Tests
 		public void OtherOperations_Async_ReachTheirOwnOperation_AndDeliverTheirResponse()
 		{
 			m_Proxy.Open();
-			MethodInfo[] operations = typeof(AMTSProxy).GetMethods().Where(m => m.Name.EndsWith("Async") && m.GetParameters()[0].ParameterType != typeof(IAsyncResult) && !JOB_OPERATIONS.Contains(m.Name.Replace("Async", ""))).ToArray();
+			MethodInfo[] operations = typeof(AMTSProxy).GetMethods().Where(m => m.Name.EndsWith("Async") && m.GetParameters()[0].ParameterType != typeof(IAsyncResult) && !OPERATIONS_WITH_OWN_TEST.Contains(m.Name.Replace("Async", ""))).ToArray();
 			Assert.Equal(41, operations.Length);
 			foreach (MethodInfo operation in operations)
 			{
